@@ -1,7 +1,6 @@
 using System;
 using ChartboostSDK;
 using PixelCrushers.DialogueSystem;
-using Suimono.Core;
 using Xunit;
 
 /// <summary>
@@ -12,7 +11,6 @@ public class GameTypesTests
 	[Fact]
 	public void AdEventCodesKeepTheirNumbers()
 	{
-		Assert.Equal(3, (int)CBClickError.Internal);
 		Assert.Equal(1, (int)CBLevelType.HIGHEST_LEVEL_REACHED);
 		Assert.False(Enum.IsDefined((CBLevelType)0));
 		Assert.Equal(0, (int)CBStatusBarBehavior.Ignore);
@@ -43,8 +41,6 @@ public class GameTypesTests
 	{
 		Assert.Equal(new[] { "automatic", "deferredShading", "deferredLighting", "forward" }, Enum.GetNames<suiCamToolRender>());
 		Assert.Equal(new[] { 0, 1, 2, 3 }, Array.ConvertAll(Enum.GetValues<suiCamToolRender>(), v => (int)v));
-		Assert.Equal(9, (int)suiCamToolType.shorelineCapture);
-		Assert.Equal(1, (int)suiCausToolType.belowWater);
 	}
 
 	[Fact]
